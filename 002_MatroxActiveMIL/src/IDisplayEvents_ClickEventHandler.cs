@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// Raised by the event sink when the control fires Click.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void IDisplayEvents_ClickEventHandler();

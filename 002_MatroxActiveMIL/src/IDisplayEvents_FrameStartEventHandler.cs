@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// Raised when the control fires FrameStart.
+/// </summary>
+[TypeLibType(16)]
+[ComVisible(false)]
+public delegate void IDisplayEvents_FrameStartEventHandler();

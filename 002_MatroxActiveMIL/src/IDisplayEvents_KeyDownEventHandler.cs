@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// KeyCode is by ref; changes flow back to the control.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void IDisplayEvents_KeyDownEventHandler(ref short KeyCode, short Shift);

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// KeyAscii is by ref; handler changes flow back.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void IDisplayEvents_KeyPressEventHandler(ref short KeyAscii);

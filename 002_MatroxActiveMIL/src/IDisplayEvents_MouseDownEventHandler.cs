@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// Button and Shift are 16-bit flags; x and y are ints.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void IDisplayEvents_MouseDownEventHandler(short Button, short Shift, int x, int y);

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// Same argument layout as MouseDown and MouseMove.
+/// </summary>
+[ComVisible(false)]
+[TypeLibType(16)]
+public delegate void IDisplayEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);

@@ -1,0 +1,10 @@
+using System.Runtime.InteropServices;
+
+namespace Matrox.ActiveMIL;
+
+/// <summary>
+/// hDC is a 32-bit int, not IntPtr.
+/// </summary>
+[TypeLibType(16)]
+[ComVisible(false)]
+public delegate void IDisplayEvents_PaintEventHandler(int hDC);

@@ -1357,14 +1357,14 @@ namespace AxMatrox.ActiveMIL{
             if (this.ocx == null) {
                 throw new InvalidActiveXStateException("Name_Deprecated", ActiveXInvokeKind.MethodInvoke);
             }
-            return this.ocx.Name_Deprecated();
+            return this.ocx.Name_Deprecated;
         }
     
         public virtual void Name_Deprecated(string retval) {
             if (this.ocx == null) {
                 throw new InvalidActiveXStateException("Name_Deprecated", ActiveXInvokeKind.MethodInvoke);
             }
-            this.ocx.Name_Deprecated(retval);
+            this.ocx.Name_Deprecated = retval;
         }
     
         protected override void CreateSink(){

@@ -164,6 +164,18 @@ namespace AxMatrox.ActiveMIL
         }
     }
     
+    // ---------- Event handlers for IDisplayEvents: the wrapper raises each event as (sender, e)
+    public delegate void IDisplayEvents_KeyUpEventHandler(object sender, IDisplayEvents_KeyUpEvent e);
+    public delegate void IDisplayEvents_KeyPressEventHandler(object sender, IDisplayEvents_KeyPressEvent e);
+    public delegate void IDisplayEvents_KeyDownEventHandler(object sender, IDisplayEvents_KeyDownEvent e);
+    public delegate void IDisplayEvents_MouseUpEventHandler(object sender, IDisplayEvents_MouseUpEvent e);
+    public delegate void IDisplayEvents_MouseDownEventHandler(object sender, IDisplayEvents_MouseDownEvent e);
+    public delegate void IDisplayEvents_MouseMoveEventHandler(object sender, IDisplayEvents_MouseMoveEvent e);
+    public delegate void IDisplayEvents_PaintEventHandler(object sender, IDisplayEvents_PaintEvent e);
+    public delegate void IDisplayEvents_ZoomEventHandler(object sender, IDisplayEvents_ZoomEvent e);
+    public delegate void IDisplayEvents_ScrollVerticalEventHandler(object sender, IDisplayEvents_ScrollVerticalEvent e);
+    public delegate void IDisplayEvents_ScrollHorizontalEventHandler(object sender, IDisplayEvents_ScrollHorizontalEvent e);
+    
     // ---------- SupportOn EventMulticaster
     // An event multicaster is a helper object that is used to simulate multicasting for a specific event.
     public class AxMDisplayEventMulticaster : IDisplayEvents

@@ -73,7 +73,6 @@ namespace Matrox.ActiveMIL {
 		void FilterAsynchronousError([In, MarshalAs(UnmanagedType.BStr)] string Message, [In, MarshalAs(UnmanagedType.BStr)] string SubMessage1, [In, MarshalAs(UnmanagedType.BStr)] string SubMessage2, [In, MarshalAs(UnmanagedType.BStr)] string SubMessage3, [In, MarshalAs(UnmanagedType.BStr)] string FunctionName, [In] int ErrorCode, [MarshalAs(UnmanagedType.VariantBool)] ref bool FilterError);
 	}
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void IApplicationEvents_FilterAsynchronousErrorEventHandler([MarshalAs(UnmanagedType.BStr)] string Message, [MarshalAs(UnmanagedType.BStr)] string SubMessage1, [MarshalAs(UnmanagedType.BStr)] string SubMessage2, [MarshalAs(UnmanagedType.BStr)] string SubMessage3, [MarshalAs(UnmanagedType.BStr)] string FunctionName, int ErrorCode, ref bool FilterError);
 	[ComImport]
 	[TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]

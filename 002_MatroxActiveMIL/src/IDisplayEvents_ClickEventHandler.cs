@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// Raised by the event sink when the control fires Click.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_ClickEventHandler();

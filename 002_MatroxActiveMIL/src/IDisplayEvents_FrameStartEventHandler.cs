@@ -5,6 +5,5 @@ namespace Matrox.ActiveMIL;
 /// <summary>
 /// Raised when the control fires FrameStart.
 /// </summary>
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void IDisplayEvents_FrameStartEventHandler();

@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// KeyCode is by ref; changes flow back to the control.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_KeyDownEventHandler(ref short KeyCode, short Shift);

@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// KeyAscii is by ref; handler changes flow back.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_KeyPressEventHandler(ref short KeyAscii);

@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// Button and Shift are 16-bit flags; x and y are ints.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_MouseDownEventHandler(short Button, short Shift, int x, int y);

@@ -5,6 +5,5 @@ namespace Matrox.ActiveMIL;
 /// <summary>
 /// Same argument layout as MouseDown and MouseUp.
 /// </summary>
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void IDisplayEvents_MouseMoveEventHandler(short Button, short Shift, int x, int y);

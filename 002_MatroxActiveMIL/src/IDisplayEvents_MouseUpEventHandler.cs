@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// Same argument layout as MouseDown and MouseMove.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_MouseUpEventHandler(short Button, short Shift, int x, int y);

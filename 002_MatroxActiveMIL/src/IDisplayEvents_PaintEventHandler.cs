@@ -5,6 +5,5 @@ namespace Matrox.ActiveMIL;
 /// <summary>
 /// hDC is a 32-bit int, not IntPtr.
 /// </summary>
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void IDisplayEvents_PaintEventHandler(int hDC);

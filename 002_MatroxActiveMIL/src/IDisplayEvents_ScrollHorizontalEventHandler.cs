@@ -6,5 +6,4 @@ namespace Matrox.ActiveMIL;
 /// Carries the scroll range, position, page size and enabled state.
 /// </summary>
 [ComVisible(false)]
-[TypeLibType(16)]
 public delegate void IDisplayEvents_ScrollHorizontalEventHandler(int MinValue, int MaxValue, int Value, int LargeChangeValue, bool Enabled);

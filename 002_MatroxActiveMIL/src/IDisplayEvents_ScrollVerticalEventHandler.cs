@@ -5,6 +5,5 @@ namespace Matrox.ActiveMIL;
 /// <summary>
 /// Same argument layout as ScrollHorizontal.
 /// </summary>
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void IDisplayEvents_ScrollVerticalEventHandler(int MinValue, int MaxValue, int Value, int LargeChangeValue, bool Enabled);

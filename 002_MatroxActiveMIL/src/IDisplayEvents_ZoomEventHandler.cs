@@ -5,6 +5,5 @@ namespace Matrox.ActiveMIL;
 /// <summary>
 /// Reports the new X and Y zoom factors.
 /// </summary>
-[TypeLibType(16)]
 [ComVisible(false)]
 public delegate void IDisplayEvents_ZoomEventHandler(int XFactor, int YFactor);

@@ -1,0 +1,214 @@
+using System;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using AxMatrox.ActiveMIL;
+using Matrox.ActiveMIL;
+using Xunit;
+
+public class WrapperTests
+{
+    // The controls on a shown form, so that their windows, and with them their controls, exist.
+    private static Form Host(params Control[] controls)
+    {
+        Form form = new Form();
+        form.Controls.AddRange(controls);
+        form.Show();
+        return form;
+    }
+
+    private static int[,] Pixels(AxMImage image) => ModDrawVbTests.Pixels(image);
+
+    [Fact]
+    public void ImageLoadsAFileAndSavesItBack()
+    {
+        AxMImage image = new AxMImage(), copy = new AxMImage();
+        using (Host(image, copy))
+        using (Bitmap file = new Bitmap("Images/SingleModel.mim"))
+        {
+            image.Load("H:\\Images\\SingleModel.mim", true);
+            Assert.Equal(file.Width, image.SizeX);
+            Assert.Equal(file.Height, image.SizeY);
+            Assert.Equal(1, image.NumberOfBands);
+            Assert.Equal(file.GetPixel(110, 95).R, Pixels(image)[95, 110]);
+
+            string saved = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".tif");
+            image.Save(saved);
+            copy.Load(saved, true);
+            Assert.Equal(Pixels(image), Pixels(copy));
+        }
+    }
+
+    [Fact]
+    public void ImagePutThenGetAndCopyRegion()
+    {
+        AxMImage source = new AxMImage(), target = new AxMImage();
+        using (Host(source, target))
+        {
+            source.SizeX = target.SizeX = 5;
+            source.SizeY = target.SizeY = 4;
+            byte[,] put = new byte[4, 5];
+            for (int i = 0; i < put.Length; i++)
+            {
+                put[i / 5, i % 5] = (byte)(10 * i);
+            }
+            source.Put(put);
+            object got = new byte[4, 5];
+            source.Get(ref got);
+            Assert.Equal(put, got);
+
+            target.Clear(0);
+            target.CopyRegion(source, 0, 1, 2, 0, 3, 0, 2, 2);
+            int[,] pixels = Pixels(target);
+            for (int y = 0; y < 4; y++)
+            {
+                for (int x = 0; x < 5; x++)
+                {
+                    bool copied = x >= 3 && y < 2;
+                    Assert.Equal(copied ? put[y + 2, x - 2] : 0, pixels[y, x]);
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void ChildImageShowsItsPartOfTheParent()
+    {
+        AxMImage parent = new AxMImage(), copy = new AxMImage();
+        using (Host(parent, copy))
+        {
+            parent.SizeX = 6;
+            parent.SizeY = 4;
+            parent.Put(Enumerable.Range(0, 24).ToArray());
+            object child = parent.CreateChildImage(0, 2, 1, 3, 2);
+            copy.SizeX = 3;
+            copy.SizeY = 2;
+            copy.Copy(child);
+            Assert.Equal(new int[,] { { 8, 9, 10 }, { 14, 15, 16 } }, Pixels(copy));
+        }
+    }
+
+    [Fact]
+    public void ImageContentModifiedReachesTheHandlerOnlyWhenTheEventIsOn()
+    {
+        AxMImage image = new AxMImage();
+        using (Host(image))
+        {
+            image.SizeX = 4;
+            image.SizeY = 3;
+            object sender = null;
+            IImageEvents_ContentModifiedEvent seen = null;
+            image.ContentModified += (s, e) => { sender = s; seen = e; };
+            image.Clear(7);
+            Assert.Null(seen);
+
+            image.ContentModifiedEvent = true;
+            image.Clear(9);
+            Assert.Same(image, sender);
+            Assert.Equal(new[] { 4, 3 }, new[] { seen.sizeX, seen.sizeY });
+            Assert.All(Pixels(image).Cast<int>(), v => Assert.Equal(9, v));
+        }
+    }
+
+    [Fact]
+    public void DisplayZoomRaisesZoomEventWithTheFactors()
+    {
+        AxMDisplay display = new AxMDisplay();
+        using (Host(display))
+        {
+            int[] factors = null;
+            display.ZoomEvent += (s, e) => factors = new[] { e.xFactor, e.yFactor };
+            display.Zoom(2, -3);
+            Assert.Equal(new[] { 2, -3 }, factors);
+            display.Zoom(2, 3, true);
+            Assert.Equal(new[] { 4, 1 }, factors);
+            Assert.Equal(4, display.ZoomX);
+        }
+    }
+
+    private class KeyDisplay : AxMDisplay
+    {
+        public char Press(char key)
+        {
+            KeyPressEventArgs e = new KeyPressEventArgs(key);
+            this.OnKeyPress(e);
+            return e.KeyChar;
+        }
+    }
+
+    [Fact]
+    public void DisplayKeyPressHandlerHandsTheKeyBack()
+    {
+        KeyDisplay display = new KeyDisplay();
+        using (Host(display))
+        {
+            short pressed = 0;
+            display.KeyPressEvent += (s, e) => { pressed = e.keyAscii; e.keyAscii = (short)'B'; };
+            Assert.Equal('B', display.Press('a'));
+            Assert.Equal((short)'a', pressed);
+        }
+    }
+
+    [Fact]
+    public void DisplayShowsItsImageZoomed()
+    {
+        AxMImage image = new AxMImage();
+        AxMDisplay display = new AxMDisplay { Size = new Size(40, 40) };
+        using (Host(image, display))
+        using (Bitmap shown = new Bitmap(40, 40))
+        {
+            image.SizeX = 8;
+            image.SizeY = 8;
+            image.Clear(200);
+            display.Zoom(2, 2);
+            display.DrawToBitmap(shown, new Rectangle(0, 0, 40, 40));
+            Assert.Equal(Color.FromArgb(200, 200, 200), shown.GetPixel(15, 15));
+            Assert.Equal(Color.FromArgb(0, 0, 0), shown.GetPixel(17, 17));
+        }
+    }
+
+    [Fact]
+    public void GraphicContextRectangleInTheForegroundColourLandsInTheImage()
+    {
+        AxMImage image = new AxMImage();
+        AxMGraphicContext context = new AxMGraphicContext();
+        using (Host(image, context))
+        {
+            image.SizeX = 6;
+            image.SizeY = 5;
+            image.NumberOfBands = 3;
+            image.Clear(0);
+            context.ForegroundColor = Color.Red;
+            context.Rectangle();
+            int red = ColorTranslator.ToOle(Color.Red);
+            int[,] pixels = Pixels(image);
+            for (int y = 0; y < 5; y++)
+            {
+                for (int x = 0; x < 6; x++)
+                {
+                    Assert.Equal(x == 0 || y == 0 || x == 5 || y == 4 ? red : 0, pixels[y, x]);
+                }
+            }
+        }
+    }
+
+    [Fact]
+    public void EveryWrapperMemberThrowsBeforeItsControlExists()
+    {
+        Type[] wrappers = typeof(AxMImage).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(AxMatrox.ActiveMIL.AxHost))).ToArray();
+        Assert.Equal(6, wrappers.Length);
+        foreach (Type type in wrappers)
+        {
+            object wrapper = Activator.CreateInstance(type);
+            foreach (MethodInfo member in type.GetMethods(BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)
+                .Where(m => !m.Name.StartsWith("add_") && !m.Name.StartsWith("remove_") && !m.Name.EndsWith("_BackColor")))
+            {
+                object[] args = member.GetParameters().Select(p => p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null).ToArray();
+                Exception thrown = Assert.Throws<TargetInvocationException>(() => member.Invoke(wrapper, args)).InnerException;
+                Assert.IsType<AxMatrox.ActiveMIL.AxHost.InvalidActiveXStateException>(thrown);
+            }
+        }
+    }
+}

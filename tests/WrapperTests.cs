@@ -136,6 +136,13 @@ public class WrapperTests
             this.OnKeyPress(e);
             return e.KeyChar;
         }
+
+        public void ClickAt(int x, int y)
+        {
+            this.OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+            this.OnClick(EventArgs.Empty);
+            this.OnDoubleClick(EventArgs.Empty);
+        }
     }
 
     [Fact]
@@ -148,6 +155,29 @@ public class WrapperTests
             display.KeyPressEvent += (s, e) => { pressed = e.keyAscii; e.keyAscii = (short)'B'; };
             Assert.Equal('B', display.Press('a'));
             Assert.Equal((short)'a', pressed);
+        }
+    }
+
+    [Fact]
+    public void DisplayRaisesItsWindowAndScrollEvents()
+    {
+        AxMImage image = new AxMImage();
+        KeyDisplay display = new KeyDisplay { Size = new Size(20, 20) };
+        using (Host(image, display))
+        {
+            image.SizeX = 50;
+            image.SizeY = 10;
+            var seen = new System.Collections.Generic.List<string>();
+            display.MouseDownEvent += (s, e) => seen.Add($"down {e.button} {e.x} {e.y}");
+            display.ClickEvent += (s, e) => seen.Add("click");
+            display.DblClick += (s, e) => seen.Add("dblclick");
+            display.ScrollHorizontal += (s, e) => seen.Add($"h {e.maxValue} {e.value} {e.enabled}");
+            display.ScrollVertical += (s, e) => seen.Add($"v {e.maxValue} {e.value} {e.enabled}");
+            display.PaintEvent += (s, e) => seen.Add("paint");
+            display.ClickAt(3, 4);
+            display.Pan(7, 0);
+            display.DrawToBitmap(new Bitmap(20, 20), new Rectangle(0, 0, 20, 20));
+            Assert.Equal(new[] { "down 1 3 4", "click", "dblclick", "h 30 7 True", "v 0 0 False", "paint" }, seen);
         }
     }
 

@@ -161,12 +161,12 @@ namespace ActiveMILStandIn
         public bool HardwareZoom { get; set; }
         public bool HardwarePan { get; set; }
         public int DataDepth => this.Shown()?.DataDepth ?? 0;
+        // The stand-in's images hold unsigned pixels.
         public DispDataTypeConstants DataType => DispDataTypeConstants.dispUnsigned;
         public bool DesktopLocked { get; set; }
         public int DeviceNumber { get; set; }
         public bool DirectWriting { get; set; }
         public DispInitializationFlagConstants InitializationFlag { get; set; }
-        public int MilID { get; } = 1;
         public int NumberOfBands => this.Shown()?.NumberOfBands ?? 0;
         public int UserWindow { get; set; }
         public bool ReservedColorsOptimization { get; set; }

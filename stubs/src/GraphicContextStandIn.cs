@@ -32,7 +32,6 @@ namespace ActiveMILStandIn
         public GraBackgroundModeConstants BackgroundMode { get; set; } = GraBackgroundModeConstants.graTransparent;
         public double FontScaleX { get; set; } = 1;
         public double FontScaleY { get; set; } = 1;
-        public int MilID { get; } = 1;
         public GraFontConstants Font { get; set; }
         public uint BackgroundColor { get; set; }
         public uint ForegroundColor { get; set; } = 0xFFFFFF;

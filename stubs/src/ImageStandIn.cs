@@ -35,7 +35,6 @@ namespace ActiveMILStandIn
 
         public ImageStandIn(AxHost host) : base(host)
         {
-            this.MilID = images.Count + 1;
             images[this.MilID] = new WeakReference<ImageStandIn>(this);
         }
 
@@ -54,7 +53,6 @@ namespace ActiveMILStandIn
         public int DataDepth { get; set; } = 8;
         public ImDataTypeConstants DataType { get; set; }
         public ImFormatConstants Format { get; set; }
-        public int MilID { get; }
         public int NumberOfBands { get; set; } = 1;
         public bool PropertyValidation { get; set; } = true;
         public bool ModifiedEvent { get; set; }

@@ -13,12 +13,17 @@ namespace ActiveMILStandIn
     internal abstract class StandInControl
     {
 
+        private static int lastMilID;
         private string name;
 
         protected StandInControl(AxHost host)
         {
             this.Host = host;
+            this.MilID = System.Threading.Interlocked.Increment(ref lastMilID);
         }
+
+        // Each control's own identifier.
+        public int MilID { get; }
 
         // The wrapper's window; null for an image made by CreateChildImage or Clone.
         internal AxHost Host { get; }

@@ -1,7 +1,6 @@
 namespace AxMatrox.ActiveMIL.ModelFinder
 {
 
-    using Matrox.ActiveMIL.ModelFinder;
     using System;
     using System.ComponentModel;
 

@@ -56,7 +56,7 @@ namespace ActiveMILStandIn
         }
 
         // Runs draw on the target image within the region, then tells the image it changed.
-        private void Draw(Action<Graphics, ImageStandIn, Rectangle> draw)
+        private void Draw(Action<Graphics, ImageStandIn, Rectangle> draw, int modificationType = 0)
         {
             ImageStandIn image = this.FindImage(this.Image, this.ImageName) ?? throw new InvalidOperationException("The graphic context has no image to draw in.");
             Rectangle r = this.region.Area.IsEmpty ? new Rectangle(0, 0, image.SizeX - 1, image.SizeY - 1) : this.region.Area;
@@ -64,7 +64,7 @@ namespace ActiveMILStandIn
             {
                 draw(g, image, r);
             }
-            image.OnChanged(0, r.X, r.Y, r.Width + 1, r.Height + 1);
+            image.OnChanged(modificationType, r.X, r.Y, r.Width + 1, r.Height + 1);
         }
 
         private static void Rotate(Graphics g, Rectangle r, double angle)
@@ -216,9 +216,10 @@ namespace ActiveMILStandIn
             });
         }
 
+        // Draws nothing: tells the image that the region changed.
         public void Modified(int ModificationType)
         {
-            this.Draw((g, image, r) => { });
+            this.Draw((g, image, r) => { }, ModificationType);
         }
 
         public void Allocate()

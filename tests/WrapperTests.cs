@@ -5,7 +5,9 @@ using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using AxMatrox.ActiveMIL;
+using AxMatrox.ActiveMIL.ModelFinder;
 using Matrox.ActiveMIL;
+using Matrox.ActiveMIL.ModelFinder;
 using Xunit;
 
 public class WrapperTests
@@ -38,6 +40,10 @@ public class WrapperTests
             image.Save(saved);
             copy.Load(saved, true);
             Assert.Equal(Pixels(image), Pixels(copy));
+
+            string jpeg = Path.Combine(Path.GetTempPath(), Guid.NewGuid() + ".jpeg");
+            image.Save(jpeg);
+            Assert.Equal(0xFF, File.ReadAllBytes(jpeg)[0]);
         }
     }
 
@@ -70,6 +76,23 @@ public class WrapperTests
                     Assert.Equal(copied ? put[y + 2, x - 2] : 0, pixels[y, x]);
                 }
             }
+
+            Assert.Equal(3, target.PutLine(new[] { 1, 2, 3, 4, 5 }, -2, 0, 2, 0));
+            object line = null;
+            Assert.Equal(3, target.GetLine(ref line, -2, 0, 2, 0));
+            Assert.Equal(new[] { 1, 2, 3 }, line);
+
+            source.Clear(200);
+            target.NumberOfBands = 3;
+            target.Copy(source);
+            Assert.Equal(0xC8C8C8, Pixels(target)[0, 0]);
+            target.Clear(0x808080);
+            source.Copy(target);
+            Assert.Equal(128, Pixels(source)[0, 0]);
+
+            target.Free();
+            target.Bayer(source, 0);
+            Assert.Equal(128, Pixels(target)[0, 0] & 0xFF);
         }
     }
 
@@ -87,6 +110,19 @@ public class WrapperTests
             copy.SizeY = 2;
             copy.Copy(child);
             Assert.Equal(new int[,] { { 8, 9, 10 }, { 14, 15, 16 } }, Pixels(copy));
+
+            IImageEvents_ContentModifiedEvent seen = null;
+            parent.ContentModifiedEvent = true;
+            parent.ContentModified += (s, e) => seen = e;
+            IImageControl grandchild = (IImageControl)((IImageControl)child).CreateChildImage(0, 1, 1, 2, 1);
+            grandchild.Clear(0);
+            Assert.Equal(new[] { 3, 2, 2, 1 }, new[] { seen.offsetX, seen.offsetY, seen.sizeX, seen.sizeY });
+
+            parent.NumberOfBands = 3;
+            parent.Clear(0x302010);
+            object green = null;
+            ((IImageControl)parent.CreateChildImage((ImBandConstants)2, 0, 0, 1, 1)).Get(ref green, 0, 0, 0, 0, 0, 0);
+            Assert.Equal(0x20, ((int[,])green)[0, 0]);
         }
     }
 
@@ -109,6 +145,18 @@ public class WrapperTests
             Assert.Same(image, sender);
             Assert.Equal(new[] { 4, 3 }, new[] { seen.sizeX, seen.sizeY });
             Assert.All(Pixels(image).Cast<int>(), v => Assert.Equal(9, v));
+
+            seen = null;
+            using (Bitmap blue = new Bitmap(4, 3))
+            {
+                using (Graphics g = Graphics.FromImage(blue))
+                {
+                    g.Clear(Color.Blue);
+                }
+                image.Picture = blue;
+            }
+            Assert.Equal(new[] { 4, 3 }, new[] { seen.sizeX, seen.sizeY });
+            Assert.All(Pixels(image).Cast<int>(), v => Assert.Equal(29, v));
         }
     }
 
@@ -125,6 +173,14 @@ public class WrapperTests
             display.Zoom(2, 3, true);
             Assert.Equal(new[] { 4, 1 }, factors);
             Assert.Equal(4, display.ZoomX);
+
+            int invalidated = 0;
+            display.Invalidated += (s, e) => invalidated++;
+            display.ZoomY = 2;
+            display.PanX = 1;
+            Assert.Equal(2, invalidated);
+            Assert.False(display.CanChangePropertyNow("IsAllocated"));
+            Assert.True(display.CanChangePropertyNow("ZoomX"));
         }
     }
 
@@ -178,6 +234,11 @@ public class WrapperTests
             display.Pan(7, 0);
             display.DrawToBitmap(new Bitmap(20, 20), new Rectangle(0, 0, 20, 20));
             Assert.Equal(new[] { "down 1 3 4", "click", "dblclick", "h 30 7 True", "v 0 0 False", "paint" }, seen);
+
+            seen.Clear();
+            display.Zoom(2, 2);
+            display.Pan(20, 0);
+            Assert.Equal(new[] { "h 40 20 True", "v 0 0 False" }, seen);
         }
     }
 
@@ -185,8 +246,8 @@ public class WrapperTests
     public void DisplayShowsItsImageZoomed()
     {
         AxMImage image = new AxMImage();
-        AxMDisplay display = new AxMDisplay { Size = new Size(40, 40) };
-        using (Host(image, display))
+        AxMDisplay display = new AxMDisplay { Size = new Size(40, 40) }, red = new AxMDisplay { BackColor = Color.Red };
+        using (Host(image, display, red))
         using (Bitmap shown = new Bitmap(40, 40))
         {
             image.SizeX = 8;
@@ -196,6 +257,7 @@ public class WrapperTests
             display.DrawToBitmap(shown, new Rectangle(0, 0, 40, 40));
             Assert.Equal(Color.FromArgb(200, 200, 200), shown.GetPixel(15, 15));
             Assert.Equal(Color.FromArgb(0, 0, 0), shown.GetPixel(17, 17));
+            Assert.Equal(Color.Red.ToArgb(), red.BackColor.ToArgb());
         }
     }
 
@@ -219,6 +281,40 @@ public class WrapperTests
                 for (int x = 0; x < 6; x++)
                 {
                     Assert.Equal(x == 0 || y == 0 || x == 5 || y == 4 ? red : 0, pixels[y, x]);
+                }
+            }
+
+            image.Clear(0);
+            context.Arc(0, 360, true);
+            pixels = Pixels(image);
+            Assert.Equal(new[] { red, red }, new[] { pixels[2, 0], pixels[2, 5] });
+        }
+    }
+
+    [Fact]
+    public void ModelFinderBoxOfAThinShapeIsDrawnWhole()
+    {
+        AxMImage image = new AxMImage();
+        AxMModelFinder finder = new AxMModelFinder();
+        AxMGraphicContext context = new AxMGraphicContext();
+        using (Host(image, finder, context))
+        {
+            image.SizeX = 6;
+            image.SizeY = 5;
+            foreach (int[,] shape in new[] { new[,] { { 200 }, { 200 }, { 200 } }, new[,] { { 200 } } })
+            {
+                image.Clear(0);
+                image.Put(shape, 0, 0, shape.Length - 1, 0, 1, shape.Length);
+                finder.Preprocess();
+                finder.Find();
+                finder.Results.Item(1).Draw(context, ModDrawOperationConstants.ModDrawBox);
+                int[,] pixels = Pixels(image);
+                for (int y = 0; y < 5; y++)
+                {
+                    for (int x = 0; x < 6; x++)
+                    {
+                        Assert.Equal(x == shape.Length - 1 && y < shape.Length ? 255 : 0, pixels[y, x]);
+                    }
                 }
             }
         }

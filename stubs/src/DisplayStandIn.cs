@@ -24,6 +24,11 @@ namespace ActiveMILStandIn
 
         public DisplayStandIn(AxHost host) : base(host)
         {
+            // A back colour set on the wrapper before its control existed is pushed to the control.
+            if (host.BackColor != System.Windows.Forms.Control.DefaultBackColor)
+            {
+                this.BackColor = (uint)ColorTranslator.ToOle(host.BackColor);
+            }
             host.Paint += this.OnPaint;
             host.MouseDown += (s, e) => this.Raise<IDisplayEvents>(k => k.MouseDown(Button(e), Shift(), e.X, e.Y));
             host.MouseUp += (s, e) => this.Raise<IDisplayEvents>(k => k.MouseUp(Button(e), Shift(), e.X, e.Y));
@@ -148,10 +153,11 @@ namespace ActiveMILStandIn
         public int OffsetY => this.Host.PointToScreen(Point.Empty).Y;
         // No overlay hardware here.
         public bool OverlayKeySupported => false;
-        public int PanX { get; set; }
-        public int PanY { get; set; }
-        public int ZoomX { get; set; } = 1;
-        public int ZoomY { get; set; } = 1;
+        private int panX, panY, zoomX = 1, zoomY = 1;
+        public int PanX { get => this.panX; set { this.panX = value; this.Modified(0); } }
+        public int PanY { get => this.panY; set { this.panY = value; this.Modified(0); } }
+        public int ZoomX { get => this.zoomX; set { this.zoomX = value; this.Modified(0); } }
+        public int ZoomY { get => this.zoomY; set { this.zoomY = value; this.Modified(0); } }
         public uint OverlayKeyColor { get; set; }
         public DispOverlayKeyConditionConstants OverlayKeyCondition { get; set; }
         public DispPaletteModeConstants PaletteMode { get; set; }
@@ -247,10 +253,10 @@ namespace ActiveMILStandIn
             this.PanX = XOffset;
             this.PanY = YOffset;
             ImageStandIn image = this.Shown();
-            int width = (int)((image?.SizeX ?? 0) * Scale(this.ZoomX)), height = (int)((image?.SizeY ?? 0) * Scale(this.ZoomY));
-            int maxX = Math.Max(0, width - this.SizeX), maxY = Math.Max(0, height - this.SizeY);
-            this.Raise<IDisplayEvents>(k => k.ScrollHorizontal(0, maxX, XOffset, this.SizeX, maxX > 0));
-            this.Raise<IDisplayEvents>(k => k.ScrollVertical(0, maxY, YOffset, this.SizeY, maxY > 0));
+            int pageX = (int)(this.SizeX / Scale(this.ZoomX)), pageY = (int)(this.SizeY / Scale(this.ZoomY));
+            int maxX = Math.Max(0, (image?.SizeX ?? 0) - pageX), maxY = Math.Max(0, (image?.SizeY ?? 0) - pageY);
+            this.Raise<IDisplayEvents>(k => k.ScrollHorizontal(0, maxX, XOffset, pageX, maxX > 0));
+            this.Raise<IDisplayEvents>(k => k.ScrollVertical(0, maxY, YOffset, pageY, maxY > 0));
             this.Modified(0);
         }
 

@@ -23,10 +23,10 @@ namespace ActiveMILStandIn
         {
         }
 
-        // The drawing region; an empty area is the whole image.
+        // The drawing region; no area is the whole image.
         internal class Region : RegionOfInterest
         {
-            internal Rectangle Area;
+            internal Rectangle? Area;
         }
 
         public GraBackgroundModeConstants BackgroundMode { get; set; } = GraBackgroundModeConstants.graTransparent;
@@ -49,7 +49,7 @@ namespace ActiveMILStandIn
         public string OwnerSystemName { get; set; }
         public string ImageName { get; set; }
 
-        internal Rectangle Area
+        internal Rectangle? Area
         {
             get => this.region.Area;
             set => this.region.Area = value;
@@ -59,7 +59,7 @@ namespace ActiveMILStandIn
         private void Draw(Action<Graphics, ImageStandIn, Rectangle> draw, int modificationType = 0)
         {
             ImageStandIn image = this.FindImage(this.Image, this.ImageName) ?? throw new InvalidOperationException("The graphic context has no image to draw in.");
-            Rectangle r = this.region.Area.IsEmpty ? new Rectangle(0, 0, image.SizeX - 1, image.SizeY - 1) : this.region.Area;
+            Rectangle r = this.region.Area ?? new Rectangle(0, 0, image.SizeX - 1, image.SizeY - 1);
             using (Graphics g = image.Graphics())
             {
                 draw(g, image, r);
@@ -90,7 +90,7 @@ namespace ActiveMILStandIn
             this.Draw((g, image, r) =>
             {
                 Rotate(g, r, Angle);
-                if (FillRegion)
+                if (FillRegion || r.Width == 0 || r.Height == 0)
                 {
                     using (Brush b = new SolidBrush(this.Fore(image)))
                     {
@@ -115,7 +115,7 @@ namespace ActiveMILStandIn
                 {
                     using (Brush b = new SolidBrush(this.Fore(image)))
                     {
-                        g.FillPie(b, r, (float)-StartAngle, (float)-(EndAngle - StartAngle));
+                        g.FillPie(b, r.X, r.Y, r.Width + 1, r.Height + 1, (float)-StartAngle, (float)-(EndAngle - StartAngle));
                     }
                 }
                 else

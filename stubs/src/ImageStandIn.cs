@@ -89,7 +89,17 @@ namespace ActiveMILStandIn
                 {
                     g.DrawImageUnscaled((Image)value, 0, 0);
                 }
-                this.OnChanged(0, 0, 0, 0, 0);
+                if (this.NumberOfBands == 1)
+                {
+                    for (int y = 0; y < this.sizeY; y++)
+                    {
+                        for (int x = 0; x < this.sizeX; x++)
+                        {
+                            this.bitmap.SetPixel(this.area.X + x, this.area.Y + y, this.Fit(this.bitmap.GetPixel(this.area.X + x, this.area.Y + y)));
+                        }
+                    }
+                }
+                this.OnChanged(0, 0, 0, this.sizeX, this.sizeY);
             }
         }
 
@@ -168,7 +178,7 @@ namespace ActiveMILStandIn
         internal int Read(int x, int y, ImBandConstants band)
         {
             Color c = this.Bitmap().GetPixel(this.area.X + x, this.area.Y + y);
-            switch (this.NumberOfBands == 1 ? 0 : (int)band)
+            switch (this.NumberOfBands == 1 ? (int)this.Band : (int)band)
             {
                 case 1: return c.R;
                 case 2: return c.G;
@@ -185,7 +195,7 @@ namespace ActiveMILStandIn
             }
             int v = Math.Max(0, Math.Min(255, value));
             Color c = this.Bitmap().GetPixel(this.area.X + x, this.area.Y + y);
-            switch (this.NumberOfBands == 1 ? 0 : (int)band)
+            switch (this.NumberOfBands == 1 ? (int)this.Band : (int)band)
             {
                 case 1: c = Color.FromArgb(v, c.G, c.B); break;
                 case 2: c = Color.FromArgb(c.R, v, c.B); break;
@@ -231,7 +241,10 @@ namespace ActiveMILStandIn
                 this.Raise<IImageEvents>(s => s.ContentModified(modificationType, offsetX, offsetY, sizeX, sizeY));
             }
             this.Changed?.Invoke(this, EventArgs.Empty);
-            (this.ParentImage as ImageStandIn)?.OnChanged(modificationType, this.area.X + offsetX, this.area.Y + offsetY, sizeX, sizeY);
+            if (this.ParentImage is ImageStandIn parent)
+            {
+                parent.OnChanged(modificationType, this.area.X - parent.area.X + offsetX, this.area.Y - parent.area.Y + offsetY, sizeX, sizeY);
+            }
         }
 
         public void Modified(int ModificationType, int OffsetX, int OffsetY, int SizeX, int SizeY)
@@ -259,6 +272,14 @@ namespace ActiveMILStandIn
                     if (sx + x >= 0 && sy + y >= 0 && sx + x < source.sizeX && sy + y < source.sizeY && dx + x >= 0 && dy + y >= 0 && dx + x < this.sizeX && dy + y < this.sizeY)
                     {
                         int v = source.Read(sx + x, sy + y, sourceBand);
+                        if (source.NumberOfBands == 1 && this.NumberOfBands != 1 && band == 0)
+                        {
+                            v *= 0x010101;
+                        }
+                        else if (source.NumberOfBands != 1 && this.NumberOfBands == 1 && sourceBand == 0)
+                        {
+                            v = Luminance(ColorTranslator.FromOle(v));
+                        }
                         this.Write(dx + x, dy + y, band, value == null ? v : value(v, dx + x, dy + y));
                     }
                 }
@@ -352,7 +373,7 @@ namespace ActiveMILStandIn
         public int PutLine(object UserArray, int StartX, int StartY, int EndX, int EndY)
         {
             Array values = (Array)UserArray;
-            Point[] points = Line(StartX, StartY, EndX, EndY).Take(values.Length).ToArray();
+            Point[] points = Line(StartX, StartY, EndX, EndY).Where(p => p.X >= 0 && p.Y >= 0 && p.X < this.sizeX && p.Y < this.sizeY).Take(values.Length).ToArray();
             for (int i = 0; i < points.Length; i++)
             {
                 this.Write(points[i].X, points[i].Y, 0, Convert.ToInt32(values.GetValue(i)));
@@ -390,7 +411,7 @@ namespace ActiveMILStandIn
             return new ImageStandIn(null)
             {
                 bitmap = this.Bitmap(), area = part, sizeX = part.Width, sizeY = part.Height, Band = Band,
-                NumberOfBands = this.NumberOfBands, DataDepth = this.DataDepth, ParentImage = this,
+                NumberOfBands = Band == 0 ? this.NumberOfBands : 1, DataDepth = this.DataDepth, ParentImage = this,
             };
         }
 
@@ -461,7 +482,8 @@ namespace ActiveMILStandIn
             {
                 case ".bmp": format = ImageFormat.Bmp; break;
                 case ".png": format = ImageFormat.Png; break;
-                case ".jpg": format = ImageFormat.Jpeg; break;
+                case ".jpg": case ".jpeg": format = ImageFormat.Jpeg; break;
+                case ".gif": format = ImageFormat.Gif; break;
                 default: format = ImageFormat.Tiff; break;
             }
             using (Bitmap copy = (Bitmap)this.Picture)
@@ -515,7 +537,7 @@ namespace ActiveMILStandIn
                     Color c = Color.FromArgb(Math.Min(255, band(1, x + rx, y + ry)), Math.Min(255, (band(2, x + 1 - rx, y + ry) + band(2, x + rx, y + 1 - ry)) / 2), Math.Min(255, band(3, x + 1 - rx, y + 1 - ry)));
                     for (int i = 0; i < 4; i++)
                     {
-                        this.bitmap.SetPixel(this.area.X + x + (i & 1), this.area.Y + y + (i >> 1), c);
+                        this.Bitmap().SetPixel(this.area.X + x + (i & 1), this.area.Y + y + (i >> 1), c);
                     }
                 }
             }

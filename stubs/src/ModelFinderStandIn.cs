@@ -98,7 +98,7 @@ namespace ActiveMILStandIn
                     throw new ArgumentException("Only ModDrawBox is drawn.", nameof(Operation));
                 }
                 GraphicContextStandIn context = Resolve<GraphicContextStandIn>(GraphicContext);
-                Rectangle area = context.Area;
+                Rectangle? area = context.Area;
                 context.Area = this.box;
                 try
                 {

@@ -82,7 +82,7 @@ namespace ActiveMILStandIn
 
         public bool CanChangePropertyNow(string PropertyName)
         {
-            return this.GetType().GetProperty(PropertyName)?.CanWrite ?? false;
+            return this.GetType().GetProperty(PropertyName)?.GetSetMethod() != null;
         }
 
         public void AboutBox()
